@@ -14,7 +14,7 @@ class Program {
 		tittle_Change_Sprite tittle = new tittle_Change_Sprite();
 		tittle.Tittle_Image = new Image();
 		tittle.tittle_Sprites = new Sprite[7];
-		for(int i = 0; i < 7; i++)
+		for(int i = 0; i < tittle.tittle_Sprites.Length; i++)
 			tittle.tittle_Sprites[i] = new Sprite();
 
 		typeof(tittle_Change_Sprite).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tittle, null);
